@@ -1,9 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Ink;
 using System.Windows.Input;
-using System.Windows.Media.Animation;
 using Microsoft.Phone.Controls;
 using System.Text;
 
@@ -65,7 +63,7 @@ namespace ChineseTrainSchedule
             try
             {
                 StringBuilder sb = new StringBuilder();
-                foreach (XElement fc in e.Result.Nodes)
+                foreach (XElement fc in e.Result.Any)
                 {
                     sb.Append(fc.ToString());
                 }
