@@ -44,7 +44,7 @@ namespace WindowsPhone
         // Starts the app and navigates to the default page that its manifest names.
         public Device(Assembly assembly)
         {
-            var manifest = XDocument.Load(Path.Combine(Path.GetDirectoryName(assembly.Location), "Properties", "WMAppManifest.xml"));
+            var manifest = XDocument.Load(Path.Combine(Path.GetDirectoryName(new Uri(assembly.CodeBase).LocalPath), "Properties", "WMAppManifest.xml"));
             app = (Application)Activator.CreateInstance(assembly.GetTypes().First(t => t.IsSubclassOf(typeof(Application))));
             ((Frame)app.RootVisual).Navigate(new Uri("/" + manifest.Descendants("DefaultTask").First().Attribute("NavigationPage").Value, UriKind.Relative));
         }
