@@ -67,7 +67,7 @@ namespace ChineseTrainSchedule
                 {
                     sb.Append(fc.ToString());
                 }
-                XDocument x = XDocument.Parse(sb.ToString());
+                XDocument x = XDocument.Parse("<Result>" + sb.ToString() + "</Result>");
                 var schedus = from schedu in x.Descendants("getStationAndTime").Descendants("TimeTable")
                               select new
                               {

@@ -23,6 +23,7 @@ namespace ChineseTrainSchedule.TrainTimeService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
         public System.Xml.Linq.XElement[] Any {
             get {
                 return this.anyField;
