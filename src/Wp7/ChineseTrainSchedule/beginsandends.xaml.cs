@@ -63,9 +63,9 @@ namespace ChineseTrainSchedule
             try
             {
                 StringBuilder sb = new StringBuilder();
-                foreach (XElement fc in e.Result.Any)
+                foreach (XElement element in e.Result.Any)
                 {
-                    sb.Append(fc.ToString());
+                    sb.Append(element.ToString());
                 }
                 XDocument x = XDocument.Parse("<Result>" + sb.ToString() + "</Result>");
                 var schedus = from schedu in x.Descendants("getStationAndTime").Descendants("TimeTable")
